@@ -1,0 +1,55 @@
+using UnityEngine;
+
+public partial class move : MonoBehaviour
+{
+
+    public move()
+    {
+        // Unity overwrites this with any serialized value after construction, so the Inspector
+        // value wins.
+        moveSpeed = 10f;
+    }
+
+    void Start()
+    {
+
+    }
+
+
+    void Update()
+    {
+        if (Input.GetKey(KeyCode.W))
+        {
+            // Example: 10 units/s at 0.016 s per frame gives 0.16 before the trig factors.
+            ChangeMoveSpeed = moveSpeed * Time.deltaTime;
+            XSpeed = Mathf.Cos(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            // Translate defaults to local space, so the offset follows the object's facing.
+            transform.Translate(XSpeed, 0f, YSpeed);
+        }
+        if (Input.GetKey(KeyCode.S))
+        {
+            ChangeMoveSpeed = moveSpeed * Time.deltaTime;
+            XSpeed = Mathf.Cos(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            transform.Translate(-XSpeed, 0f, -YSpeed);
+        }
+        // Keys are checked independently, so held keys add their offsets in the same frame.
+        if (Input.GetKey(KeyCode.D))
+        {
+            ChangeMoveSpeed = moveSpeed * Time.deltaTime;
+            XSpeed = Mathf.Cos(transform.rotation.y - 45f) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(transform.rotation.y - 45f) * ChangeMoveSpeed;
+            transform.Translate(XSpeed, 0, YSpeed);
+        }
+        if (Input.GetKey(KeyCode.A))
+        {
+            ChangeMoveSpeed = moveSpeed * Time.deltaTime;
+            XSpeed = Mathf.Cos(transform.rotation.y + 90f) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(transform.rotation.y + 90f) * ChangeMoveSpeed;
+            transform.Translate(XSpeed, 0f, YSpeed);
+        }
+    }
+
+
+}
