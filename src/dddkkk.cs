@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class dddkkk : MonoBehaviour
 {   
+    public float Speed;
+    int mouseButton;
+    float mousePositionX, mousePositionY;
+    float UpMousePositionX, UpMousePositionY;
+
     void Start()
     {
         

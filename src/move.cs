@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+    public float moveSpeed;
+    float ChangeMoveSpeed, XSpeed, YSpeed;
 
     public move()
     {

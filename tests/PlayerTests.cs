@@ -1,0 +1,30 @@
+using System;
+using System.Numerics;
+using Xunit;
+
+// One class: the tests share the stand-in's static Input, so they run one after another.
+public class PlayerTests
+{
+    [Fact]
+    public void RightDragTurnsUntilRelease()
+    {
+        var player = new Player();
+        player.Frame("Mouse1 100 100");
+        player.Frame("Mouse1 150 100");
+        var turned = Quaternion.CreateFromYawPitchRoll(50 * 0.02f * 10 * MathF.PI / 180, 0, 0);
+        Assert.True((player.transform.orientation - turned).Length() < 1e-6f);
+        player.Frame("200 100");
+        Assert.True((player.transform.orientation - turned).Length() < 1e-6f);
+    }
+
+    [Fact]
+    public void WMovesAndSMovesBack()
+    {
+        var player = new Player();
+        player.Frame("W");
+        var step = new Vector3(MathF.Cos(45), 0, MathF.Sin(45)) * 10 * 0.02f;
+        Assert.True(Vector3.Distance(step, player.transform.position) < 1e-6f);
+        player.Frame("S");
+        Assert.True(player.transform.position.Length() < 1e-6f);
+    }
+}
