@@ -24,31 +24,31 @@ public partial class move : MonoBehaviour
         {
             // Example: 10 units/s at 0.016 s per frame gives 0.16 before the trig factors.
             ChangeMoveSpeed = moveSpeed * Time.deltaTime;
-            XSpeed = Mathf.Cos(transform.rotation.y + 45f) * ChangeMoveSpeed;
-            YSpeed = Mathf.Sin(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            XSpeed = Mathf.Cos(90f * Mathf.Deg2Rad) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(90f * Mathf.Deg2Rad) * ChangeMoveSpeed;
             // Translate defaults to local space, so the offset follows the object's facing.
             transform.Translate(XSpeed, 0f, YSpeed);
         }
         if (Input.GetKey(KeyCode.S))
         {
             ChangeMoveSpeed = moveSpeed * Time.deltaTime;
-            XSpeed = Mathf.Cos(transform.rotation.y + 45f) * ChangeMoveSpeed;
-            YSpeed = Mathf.Sin(transform.rotation.y + 45f) * ChangeMoveSpeed;
+            XSpeed = Mathf.Cos(90f * Mathf.Deg2Rad) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(90f * Mathf.Deg2Rad) * ChangeMoveSpeed;
             transform.Translate(-XSpeed, 0f, -YSpeed);
         }
         // Keys are checked independently, so held keys add their offsets in the same frame.
         if (Input.GetKey(KeyCode.D))
         {
             ChangeMoveSpeed = moveSpeed * Time.deltaTime;
-            XSpeed = Mathf.Cos(transform.rotation.y - 45f) * ChangeMoveSpeed;
-            YSpeed = Mathf.Sin(transform.rotation.y - 45f) * ChangeMoveSpeed;
+            XSpeed = Mathf.Cos(0f) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(0f) * ChangeMoveSpeed;
             transform.Translate(XSpeed, 0, YSpeed);
         }
         if (Input.GetKey(KeyCode.A))
         {
             ChangeMoveSpeed = moveSpeed * Time.deltaTime;
-            XSpeed = Mathf.Cos(transform.rotation.y + 90f) * ChangeMoveSpeed;
-            YSpeed = Mathf.Sin(transform.rotation.y + 90f) * ChangeMoveSpeed;
+            XSpeed = Mathf.Cos(180f * Mathf.Deg2Rad) * ChangeMoveSpeed;
+            YSpeed = Mathf.Sin(180f * Mathf.Deg2Rad) * ChangeMoveSpeed;
             transform.Translate(XSpeed, 0f, YSpeed);
         }
     }

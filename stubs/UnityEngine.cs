@@ -6,20 +6,17 @@ using N = System.Numerics;
 namespace UnityEngine
 {
     public record struct Vector3(float x, float y);
-    public record struct Quaternion(float x, float y, float z, float w);
     public enum KeyCode { W, A, S, D }
     public class MonoBehaviour { public Transform transform; }
 
     public class Transform
     {
-        const float degree = MathF.PI / 180;
         public N.Vector3 position;
         public N.Quaternion orientation = N.Quaternion.Identity;
-        public Quaternion rotation => new(orientation.X, orientation.Y, orientation.Z, orientation.W);
 
         // Both on the object's own axes; Rotate turns z first, then x, then y.
         public void Rotate(float x, float y, float z) =>
-            orientation *= N.Quaternion.CreateFromYawPitchRoll(y * degree, x * degree, z * degree);
+            orientation *= N.Quaternion.CreateFromYawPitchRoll(y * Mathf.Deg2Rad, x * Mathf.Deg2Rad, z * Mathf.Deg2Rad);
         public void Translate(float x, float y, float z) =>
             position += N.Vector3.Transform(new N.Vector3(x, y, z), orientation);
     }
@@ -38,6 +35,7 @@ namespace UnityEngine
 
     public static class Mathf
     {
+        public const float Deg2Rad = MathF.PI / 180;
         public static float Cos(float f) => MathF.Cos(f);
         public static float Sin(float f) => MathF.Sin(f);
     }

@@ -18,13 +18,16 @@ public class PlayerTests
     }
 
     [Fact]
-    public void WMovesAndSMovesBack()
+    public void WASDMoveAlongTheFacing()
     {
         var player = new Player();
+        player.Frame("Mouse1 0 0");
+        player.Frame("Mouse1 450 0");
         player.Frame("W");
-        var step = new Vector3(MathF.Cos(45), 0, MathF.Sin(45)) * 10 * 0.02f;
-        Assert.True(Vector3.Distance(step, player.transform.position) < 1e-6f);
-        player.Frame("S");
-        Assert.True(player.transform.position.Length() < 1e-6f);
+        Assert.True(Vector3.Distance(new Vector3(0.2f, 0, 0), player.transform.position) < 1e-5f);
+        player.Frame("A");
+        Assert.True(Vector3.Distance(new Vector3(0.2f, 0, 0.2f), player.transform.position) < 1e-5f);
+        player.Frame("S D");
+        Assert.True(player.transform.position.Length() < 1e-5f);
     }
 }
