@@ -12,7 +12,7 @@ public class Player
 
     public Player()
     {
-        scripts = new MonoBehaviour[] { new dddkkk { transform = transform, Speed = 10 }, new move { transform = transform } };
+        scripts = new MonoBehaviour[] { new rotate { transform = transform, Speed = 10 }, new move { transform = transform } };
         Call("Start");
     }
 

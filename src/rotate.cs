@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class dddkkk : MonoBehaviour
+public partial class rotate : MonoBehaviour
 {   
     public float Speed;
     int mouseButton;
