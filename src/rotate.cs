@@ -5,7 +5,7 @@ public partial class rotate : MonoBehaviour
     public float Speed;
     int mouseButton;
     float mousePositionX, mousePositionY;
-    float UpMousePositionX, UpMousePositionY;
+    float mouseDeltaX, mouseDeltaY;
 
     void Start()
     {
@@ -18,7 +18,7 @@ public partial class rotate : MonoBehaviour
         mouse();
         // Runs after mouse() so this frame's drag is applied. Vertical drag drives the X axis
         // (pitch) and horizontal drag drives the Y axis (yaw).
-        transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+        transform.Rotate(mouseDeltaY * Speed, mouseDeltaX * Speed, 0);
     }
 
     void mouse()
@@ -36,8 +36,8 @@ public partial class rotate : MonoBehaviour
         }
         if (mouseButton == 1)
         {
-            UpMousePositionX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
-            UpMousePositionY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
+            mouseDeltaX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
+            mouseDeltaY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
             // Moving the anchor each frame makes the delta per-frame movement, not the total drag
             // since the press.
             mousePositionX = Input.mousePosition.x;
@@ -45,8 +45,8 @@ public partial class rotate : MonoBehaviour
         }
         else
         {
-            UpMousePositionX = 0f;
-            UpMousePositionY = 0f;
+            mouseDeltaX = 0f;
+            mouseDeltaY = 0f;
             
         }
     }
